@@ -24,7 +24,7 @@ namespace LightSwitchApplication.Implementation
         {
         }
         
-        public System.Linq.IQueryable<Movie> Query1(System.Nullable<int> MovieID)
+        public System.Linq.IQueryable<LightSwitchApplication.Movie> Query1(System.Nullable<int> MovieID)
         {
             System.Linq.IQueryable<LightSwitchApplication.Movie> result = System.Linq.Queryable.Where(this.GetQuery<LightSwitchApplication.Movie>("Movies"), m => ((MovieID != null) 
                         && (m.MovieID == MovieID)));
