@@ -63,7 +63,7 @@ on_exit() {
 }
 trap on_exit EXIT
 
-as_pg "$bindir/pg_ctl" start -w -D "$pgdata" -l "$pgdata/server.log" >/dev/null
+as_pg "$bindir/pg_ctl" start -w -D "$pgdata" -l "$pgdata/server.log" >/dev/null 3>&-   # the server must not hold the caller's stdout
 started=1
 
 psql_() { as_pg "$bindir/psql" -X -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p "$port" -U postgres "$@"; }
