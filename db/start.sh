@@ -21,12 +21,13 @@ if [ -z "$bindir" ] || [ ! -x "$bindir/pg_ctl" ]; then
   else echo "start.sh: no PostgreSQL found (apt-get install -y postgresql)"; exit 1; fi
 fi
 
-# As root, the server and its tools run as the postgres system user.
+# As root, the server and its tools run as the postgres system user. fd 3 is closed for them: a server
+# that inherited it would keep the caller's $(...) waiting until the server stops.
 if [ "$(id -u)" = 0 ]; then
   id -u postgres >/dev/null 2>&1 || { echo "start.sh: running as root but there is no 'postgres' user"; exit 1; }
-  as_pg() { runuser -u postgres -- "$@"; }
+  as_pg() { runuser -u postgres -- "$@" 3>&-; }
 else
-  as_pg() { "$@"; }
+  as_pg() { "$@" 3>&-; }
 fi
 cd /   # a working directory that the postgres user can enter
 
@@ -38,7 +39,7 @@ chmod 700 "$pgdata"
 
 port="${REELS_PGPORT:-}"
 if [ -z "$port" ]; then
-  port="$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1]); s.close()')"
+  port="$(python3 3>&- -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1]); s.close()')"
 fi
 
 echo "start.sh: PostgreSQL from $bindir, data directory $pgdata, port $port"

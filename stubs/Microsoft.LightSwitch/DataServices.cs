@@ -92,7 +92,7 @@ namespace Microsoft.LightSwitch.Details.Framework
     {
     }
 
-    public sealed class DataServiceEntitySetProperty<TService, TDetails, TEntity>
+    public sealed class DataServiceEntitySetProperty<TService, TDetails, TEntity> : DetailsItem
         where TDetails : DataServiceDetails
         where TEntity : class
     {
@@ -103,22 +103,11 @@ namespace Microsoft.LightSwitch.Details.Framework
             this.entitySet = entitySet;
         }
 
-        public struct Data : IDetailsData
-        {
-            private object item;
-
-            object IDetailsData.Item
-            {
-                get { return this.item; }
-                set { this.item = value; }
-            }
-        }
-
         public class Entry : DetailsSetEntry<TService, TDetails>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
+            private readonly DetailsStub<TDetails, DetailsItem.Data> stub;
 
-            public Entry(string name, DetailsStub<TDetails, Data> stub)
+            public Entry(string name, DetailsStub<TDetails, DetailsItem.Data> stub)
                 : base(name)
             {
                 this.stub = stub;
@@ -132,7 +121,7 @@ namespace Microsoft.LightSwitch.Details.Framework
     }
 
     // <Set>_Single and <Set>_SingleOrDefault: one row of the set by its key.
-    public sealed class CreateScalarQueryMethod<TService, TDetails, TEntity>
+    public sealed class CreateScalarQueryMethod<TService, TDetails, TEntity> : DetailsItem
         where TDetails : DataServiceDetails
         where TEntity : class
     {
@@ -167,22 +156,11 @@ namespace Microsoft.LightSwitch.Details.Framework
             }
         }
 
-        public struct Data : IDetailsData
-        {
-            private object item;
-
-            object IDetailsData.Item
-            {
-                get { return this.item; }
-                set { this.item = value; }
-            }
-        }
-
         public class Entry : DetailsSetEntry<TService, TDetails>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
+            private readonly DetailsStub<TDetails, DetailsItem.Data> stub;
 
-            public Entry(string name, DetailsStub<TDetails, Data> stub)
+            public Entry(string name, DetailsStub<TDetails, DetailsItem.Data> stub)
                 : base(name)
             {
                 this.stub = stub;
@@ -196,7 +174,7 @@ namespace Microsoft.LightSwitch.Details.Framework
     }
 
     // A query operation of the service, such as Query1.
-    public sealed class CreateQueryMethod<TService, TDetails, TEntity>
+    public sealed class CreateQueryMethod<TService, TDetails, TEntity> : DetailsItem
         where TDetails : DataServiceDetails
         where TEntity : class
     {
@@ -231,22 +209,11 @@ namespace Microsoft.LightSwitch.Details.Framework
             }
         }
 
-        public struct Data : IDetailsData
-        {
-            private object item;
-
-            object IDetailsData.Item
-            {
-                get { return this.item; }
-                set { this.item = value; }
-            }
-        }
-
         public class Entry : DetailsSetEntry<TService, TDetails>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
+            private readonly DetailsStub<TDetails, DetailsItem.Data> stub;
 
-            public Entry(string name, DetailsStub<TDetails, Data> stub)
+            public Entry(string name, DetailsStub<TDetails, DetailsItem.Data> stub)
                 : base(name)
             {
                 this.stub = stub;

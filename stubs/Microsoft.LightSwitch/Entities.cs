@@ -101,9 +101,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
     public delegate void DetailsStub<TDetails, TData>(DetailsCallback<TDetails, TData> callback, TDetails details, StubFlags stubFlags);
 
-    internal interface IDetailsData
+    // What a details class keeps for each of its entries, in the field that its generated stub hands over.
+    public abstract class DetailsItem
     {
-        object Item { get; set; }
+        public struct Data
+        {
+            internal DetailsItem item;
+        }
     }
 
     // One generated entry of a details class: a property, a method or an entity set of its owner.
@@ -128,17 +132,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
         }
 
-        // The generated stub hands the owner's own storage for this entry; its item is made there once.
-        internal static object GetItem<TData>(DetailsStub<TDetails, TData> stub, TDetails details, Func<object> create) where TData : struct, IDetailsData
+        // The item of this entry, made once in the storage that the generated stub hands over.
+        internal static object GetItem(DetailsStub<TDetails, DetailsItem.Data> stub, TDetails details, Func<DetailsItem> create)
         {
-            object item = null;
-            stub((TDetails d, ref TData data, object sf) =>
+            DetailsItem item = null;
+            stub((TDetails d, ref DetailsItem.Data data, object sf) =>
             {
-                if (data.Item == null)
+                if (data.item == null)
                 {
-                    data.Item = create();
+                    data.item = create();
                 }
-                item = data.Item;
+                item = data.item;
             }, details, null);
             return item;
         }
@@ -339,32 +343,21 @@ namespace Microsoft.LightSwitch.Details.Framework
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Internal;
 
-    public sealed class EntityStorageProperty<TEntity, TDetails, TValue>
+    public sealed class EntityStorageProperty<TEntity, TDetails, TValue> : DetailsItem
     {
         private EntityStorageProperty()
         {
         }
 
-        public struct Data : IDetailsData
-        {
-            private object item;
-
-            object IDetailsData.Item
-            {
-                get { return this.item; }
-                set { this.item = value; }
-            }
-        }
-
         public class Entry : DetailsSetEntry<TEntity, TDetails>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
+            private readonly DetailsStub<TDetails, DetailsItem.Data> stub;
             private readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             internal readonly Func<TDetails, TValue> getImplementationValue;
             internal readonly Action<TDetails, TValue> setImplementationValue;
             internal readonly Action<TEntity> onValueChanged;
 
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
+            public Entry(string name, DetailsStub<TDetails, DetailsItem.Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
                 : base(name)
             {
                 this.stub = stub;

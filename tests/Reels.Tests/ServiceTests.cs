@@ -52,6 +52,7 @@ namespace Reels.Tests
 
             Assert.Equal("Rope (1948 print)", service.Movies_Single(1, false).Title);
             Assert.Equal("Rope", service.Movies_SingleOrDefault(1, true).Title);
+            Assert.Same(service.Movies_Single(1, true), service.Movies.First(m => m.MovieID == 1 && m.IsColor));
             InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => { service.Movies_Single(2, false); });
             Assert.Contains("Movies", error.Message);
             Assert.Null(service.Movies_SingleOrDefault(3, true));
