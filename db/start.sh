@@ -39,7 +39,7 @@ chmod 700 "$pgdata"
 
 port="${REELS_PGPORT:-}"
 if [ -z "$port" ]; then
-  port="$(python3 3>&- -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1]); s.close()')"
+  port="$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1]); s.close()')"
 fi
 
 echo "start.sh: PostgreSQL from $bindir, data directory $pgdata, port $port"
@@ -64,7 +64,7 @@ on_exit() {
 }
 trap on_exit EXIT
 
-as_pg "$bindir/pg_ctl" start -w -D "$pgdata" -l "$pgdata/server.log" >/dev/null 3>&-   # the server must not hold the caller's stdout
+as_pg "$bindir/pg_ctl" start -w -D "$pgdata" -l "$pgdata/server.log" >/dev/null
 started=1
 
 psql_() { as_pg "$bindir/psql" -X -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p "$port" -U postgres "$@"; }
