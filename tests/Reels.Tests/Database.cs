@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Configuration;
 using Npgsql;
@@ -8,25 +7,11 @@ using Xunit;
 
 namespace Reels.Tests
 {
-    // The tests' PostgreSQL: the ReelsData connection string of App.config, on the port that db/start.sh
-    // exported as REELS_PGPORT when it is set.
+    // The tests' PostgreSQL: the ReelsData connection string of the built config, into which the build wrote
+    // the port that db/start.sh exported as REELS_PGPORT.
     internal static class Database
     {
-        internal static readonly string ConnectionString = Configure();
-
-        private static string Configure()
-        {
-            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
-            ConnectionStringSettings setting = config.ConnectionStrings.ConnectionStrings["ReelsData"];
-            string port = Environment.GetEnvironmentVariable("REELS_PGPORT");
-            if (!string.IsNullOrEmpty(port))
-            {
-                setting.ConnectionString = new NpgsqlConnectionStringBuilder(setting.ConnectionString) { Port = int.Parse(port) }.ConnectionString;
-                config.Save();
-                ConfigurationManager.RefreshSection("connectionStrings");
-            }
-            return setting.ConnectionString;
-        }
+        internal static readonly string ConnectionString = ConfigurationManager.ConnectionStrings["ReelsData"].ConnectionString;
 
         // Empties the tables named, then runs the SQL given.
         internal static void Reset(string tables, string sql = null)
