@@ -126,7 +126,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
                 Expression equal = Expression.Equal(Expression.Convert(member, type), Expression.Constant(args[i], type));
                 match = match == null ? equal : Expression.AndAlso(match, equal);
             }
-            TEntity row = this.EntitySet<TEntity>(setName).Details.Read(Expression.Lambda<Func<TEntity, bool>>(match, entity)).SingleOrDefault();
+            // No row has a null key part; EF would fold such a comparison to an empty set, which the provider cannot write.
+            TEntity row = Array.IndexOf(args, null) >= 0 ? null : this.EntitySet<TEntity>(setName).Details.Read(Expression.Lambda<Func<TEntity, bool>>(match, entity)).SingleOrDefault();
             if (row == null && !orDefault)
             {
                 throw new InvalidOperationException("The entity set " + setName + " has no row with the key " + string.Join(", ", args) + ".");

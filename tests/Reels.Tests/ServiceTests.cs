@@ -56,6 +56,7 @@ namespace Reels.Tests
             InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => { service.Movies_Single(2, false); });
             Assert.Contains("Movies", error.Message);
             Assert.Null(service.Movies_SingleOrDefault(3, true));
+            Assert.Null(service.Movies_SingleOrDefault(null, true));
         }
 
         [Fact]
