@@ -343,7 +343,7 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
 
-                private static void _GenreID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, int>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _GenreID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, int>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._GenreID, sf);
                 }
 
@@ -367,7 +367,7 @@ namespace LightSwitchApplication
                 }
 
 
-                private static void _GenreName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, string>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _GenreName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, string>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._GenreName, sf);
                 }
 
@@ -391,7 +391,7 @@ namespace LightSwitchApplication
                 }
 
 
-                private static void _StorePrice_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<decimal>>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _StorePrice_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<decimal>>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._StorePrice, sf);
                 }
 
@@ -415,7 +415,7 @@ namespace LightSwitchApplication
                 }
 
 
-                private static void _SaleID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<int>>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _SaleID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<int>>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._SaleID, sf);
                 }
 
@@ -439,7 +439,7 @@ namespace LightSwitchApplication
                 }
 
 
-                private static void _Quantity_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<int>>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _Quantity_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<int>>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._Quantity, sf);
                 }
 
@@ -463,7 +463,7 @@ namespace LightSwitchApplication
                 }
 
 
-                private static void _SalesID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<int>>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _SalesID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<int>>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._SalesID, sf);
                 }
 
@@ -487,7 +487,7 @@ namespace LightSwitchApplication
                 }
 
 
-                private static void _SaleDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<System.DateTime>>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _SaleDate_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<System.DateTime>>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._SaleDate, sf);
                 }
 
@@ -511,7 +511,7 @@ namespace LightSwitchApplication
                 }
 
 
-                private static void _Profit_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<decimal>>.Data> c, DetailsClass d, global::Microsoft.LightSwitch.Framework.StubFlags sf) {
+                private static void _Profit_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.SalesByGenre, DetailsClass, System.Nullable<decimal>>.Data> c, DetailsClass d, object sf) {
                     c(d, ref d._Profit, sf);
                 }
 

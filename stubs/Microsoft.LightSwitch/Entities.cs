@@ -10,13 +10,6 @@ namespace Microsoft.LightSwitch.Framework
     using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Framework.Base;
 
-    public sealed class StubFlags
-    {
-        private StubFlags()
-        {
-        }
-    }
-
     public sealed class EntitySet<TEntity> : ObjectWithDetails<EntitySet<TEntity>, EntitySetDetails<TEntity>>, IEnumerable<TEntity>
         where TEntity : class
     {
@@ -99,7 +92,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
     public delegate void DetailsCallback<TDetails, TData>(TDetails details, ref TData data, object stubFlags);
 
-    public delegate void DetailsStub<TDetails, TData>(DetailsCallback<TDetails, TData> callback, TDetails details, StubFlags stubFlags);
+    public delegate void DetailsStub<TDetails, TData>(DetailsCallback<TDetails, TData> callback, TDetails details, object stubFlags);
 
     // What a details class keeps for each of its entries, in the field that its generated stub hands over.
     public abstract class DetailsItem
