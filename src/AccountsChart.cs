@@ -117,7 +117,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __AccountsChartEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<AccountsChart, DetailsClass>.Entry(__AccountsChart_CreateNew, __AccountsChart_Created, __AccountsChart_AllowSaveWithErrors);
-                var initializeProperties__PropertySet = PropertySetProperties.AccountId;
+                var initializeEntry = PropertySetProperties.AccountId;
             }
         
             private static AccountsChart __AccountsChart_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<AccountsChart> es)
@@ -131,8 +131,7 @@ namespace LightSwitchApplication
         
             private static bool __AccountsChart_AllowSaveWithErrors(AccountsChart e)
             {
-                var result = false;
-                return result;
+                return false;
             }
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -243,8 +242,7 @@ namespace LightSwitchApplication
                 
                 private static bool _AccountId_ComputeIsReadOnly(AccountsChart e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _AccountId_Validate(AccountsChart e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -272,8 +270,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ParentId_ComputeIsReadOnly(AccountsChart e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ParentId_Validate(AccountsChart e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -301,8 +298,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Description_ComputeIsReadOnly(AccountsChart e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Description_Validate(AccountsChart e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -330,8 +326,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Type_ComputeIsReadOnly(AccountsChart e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Type_Validate(AccountsChart e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -359,8 +354,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Rollup_ComputeIsReadOnly(AccountsChart e)
                 {
-                    var result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Rollup_Validate(AccountsChart e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -205,7 +205,7 @@ namespace LightSwitchApplication
 			/// <summary>The entry point for ActorSale</summary>
             [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private static readonly EntityDetails<ActorSale, DetailsClass>.Entry _ActorSale = new Entry(
+			private static readonly EntityDetails<ActorSale, DetailsClass>.Entry __ActorSaleEntry = new Entry(
 				new Func<EntitySet<ActorSale>, ActorSale>(_ActorSale_CreateNew),
 				new Action<ActorSale>(_ActorSale_Created),
 				new Func<ActorSale, bool>(_ActorSale_AllowSaveWithErrors));
@@ -227,8 +227,7 @@ namespace LightSwitchApplication
             [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
     		private static bool _ActorSale_AllowSaveWithErrors(ActorSale e)
     		{
-    			bool hasErrors = false;
-                return hasErrors;
+    			return false;
     		}
 
             #endregion // Entry Points
@@ -403,18 +402,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _MoviePersonID_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, int>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, int>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._MoviePersonID, subject);
+					c(d, ref d._MoviePersonID, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _MoviePersonID_ComputeIsReadOnly(ActorSale e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -461,18 +458,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _FirstName_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, string>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, string>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._FirstName, subject);
+					c(d, ref d._FirstName, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _FirstName_ComputeIsReadOnly(ActorSale e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -519,18 +514,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _LastName_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, string>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, string>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._LastName, subject);
+					c(d, ref d._LastName, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _LastName_ComputeIsReadOnly(ActorSale e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -577,18 +570,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _CrewTitleID_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, int>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, int>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._CrewTitleID, subject);
+					c(d, ref d._CrewTitleID, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _CrewTitleID_ComputeIsReadOnly(ActorSale e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -635,18 +626,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _Title_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, string>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, string>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._Title, subject);
+					c(d, ref d._Title, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _Title_ComputeIsReadOnly(ActorSale e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -693,18 +682,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _YearReleased_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, int?>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, int?>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._YearReleased, subject);
+					c(d, ref d._YearReleased, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _YearReleased_ComputeIsReadOnly(ActorSale e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -751,18 +738,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _Expr1006_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, double?>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<ActorSale, DetailsClass, double?>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._Expr1006, subject);
+					c(d, ref d._Expr1006, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _Expr1006_ComputeIsReadOnly(ActorSale e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]

@@ -114,7 +114,7 @@ namespace LightSwitchApplication
 			/// <summary>The entry point for CrewTitle</summary>
             [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private static readonly EntityDetails<CrewTitle, DetailsClass>.Entry _CrewTitle = new Entry(
+			private static readonly EntityDetails<CrewTitle, DetailsClass>.Entry __CrewTitleEntry = new Entry(
 				new Func<EntitySet<CrewTitle>, CrewTitle>(_CrewTitle_CreateNew),
 				new Action<CrewTitle>(_CrewTitle_Created),
 				new Func<CrewTitle, bool>(_CrewTitle_AllowSaveWithErrors));
@@ -122,7 +122,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 // make sure the property entries are registered
-                EntityStorageProperty<CrewTitle, DetailsClass, int>.Entry firstProperty = PropertySetProperties.CrewTitleID;
+                EntityStorageProperty<CrewTitle, DetailsClass, int>.Entry initializeEntry = PropertySetProperties.CrewTitleID;
             }
 
             [DebuggerNonUserCode]
@@ -142,8 +142,7 @@ namespace LightSwitchApplication
             [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
     		private static bool _CrewTitle_AllowSaveWithErrors(CrewTitle e)
     		{
-    			bool hasErrors = false;
-                return hasErrors;
+    			return false;
     		}
 
             #endregion // Entry Points
@@ -261,18 +260,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _CrewTitleID_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<CrewTitle, DetailsClass, int>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<CrewTitle, DetailsClass, int>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._CrewTitleID, subject);
+					c(d, ref d._CrewTitleID, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _CrewTitleID_ComputeIsReadOnly(CrewTitle e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -319,18 +316,16 @@ namespace LightSwitchApplication
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 			    private static void _Title_Stub(
                     
-                DetailsCallback<DetailsClass, EntityStorageProperty<CrewTitle, DetailsClass, string>.Data> callback, 
-					DetailsClass that, object subject)
+                DetailsCallback<DetailsClass, EntityStorageProperty<CrewTitle, DetailsClass, string>.Data> c, 
+					DetailsClass d, object sf)
 				{
-					callback(that, ref that._Title, subject);
+					c(d, ref d._Title, sf);
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
 				private static bool _Title_ComputeIsReadOnly(CrewTitle e)
 				{
-					bool isComputed = false;
-
-					return isComputed;
+					return false;
 				}
 
                 [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]

@@ -259,7 +259,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __CustomerEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass>.Entry(__Customer_CreateNew, __Customer_Created, __Customer_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.Nullable<int>>.Entry _CustomerID = Customer.DetailsClass.PropertySetProperties.CustomerID;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, Customer.DetailsClass, System.Nullable<int>>.Entry initializeEntry = Customer.DetailsClass.PropertySetProperties.CustomerID;
             }
             
             private static LightSwitchApplication.Customer __Customer_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Customer> es)
@@ -273,8 +273,7 @@ namespace LightSwitchApplication
             
             private static bool __Customer_AllowSaveWithErrors(LightSwitchApplication.Customer e)
             {
-                bool __result = false;
-                return __result;
+                return false;
             }
             public DetailsClass()
             {
@@ -417,348 +416,336 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
                 
-                private static void _CustomerID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _CustomerID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._CustomerID, _sf);
+                    c(d, ref d._CustomerID, sf);
                 }
                 
                 private static bool _CustomerID_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _CustomerID_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _CustomerID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _CustomerID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.CustomerID;
+                    return d.ImplementationEntity.CustomerID;
                 }
                 
-                private static void _CustomerID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _CustomerID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.CustomerID = value;
+                    d.ImplementationEntity.CustomerID = value;
                 }
                 
                 private static void _CustomerID_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _PersonID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _PersonID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._PersonID, _sf);
+                    c(d, ref d._PersonID, sf);
                 }
                 
                 private static bool _PersonID_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _PersonID_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _PersonID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _PersonID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.PersonID;
+                    return d.ImplementationEntity.PersonID;
                 }
                 
-                private static void _PersonID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _PersonID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.PersonID = value;
+                    d.ImplementationEntity.PersonID = value;
                 }
                 
                 private static void _PersonID_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _CardMemberID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _CardMemberID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._CardMemberID, _sf);
+                    c(d, ref d._CardMemberID, sf);
                 }
                 
                 private static bool _CardMemberID_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _CardMemberID_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _CardMemberID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _CardMemberID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.CardMemberID;
+                    return d.ImplementationEntity.CardMemberID;
                 }
                 
-                private static void _CardMemberID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _CardMemberID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.CardMemberID = value;
+                    d.ImplementationEntity.CardMemberID = value;
                 }
                 
                 private static void _CardMemberID_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _OccupationID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _OccupationID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._OccupationID, _sf);
+                    c(d, ref d._OccupationID, sf);
                 }
                 
                 private static bool _OccupationID_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _OccupationID_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _OccupationID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _OccupationID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.OccupationID;
+                    return d.ImplementationEntity.OccupationID;
                 }
                 
-                private static void _OccupationID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _OccupationID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.OccupationID = value;
+                    d.ImplementationEntity.OccupationID = value;
                 }
                 
                 private static void _OccupationID_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _RegionID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _RegionID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._RegionID, _sf);
+                    c(d, ref d._RegionID, sf);
                 }
                 
                 private static bool _RegionID_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _RegionID_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _RegionID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _RegionID_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.RegionID;
+                    return d.ImplementationEntity.RegionID;
                 }
                 
-                private static void _RegionID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _RegionID_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.RegionID = value;
+                    d.ImplementationEntity.RegionID = value;
                 }
                 
                 private static void _RegionID_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _AccountNumber_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, string>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _AccountNumber_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, string>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._AccountNumber, _sf);
+                    c(d, ref d._AccountNumber, sf);
                 }
                 
                 private static bool _AccountNumber_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _AccountNumber_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static string _AccountNumber_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static string _AccountNumber_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.AccountNumber;
+                    return d.ImplementationEntity.AccountNumber;
                 }
                 
-                private static void _AccountNumber_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, string value)
+                private static void _AccountNumber_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, string value)
                 {
-                    e.ImplementationEntity.AccountNumber = value;
+                    d.ImplementationEntity.AccountNumber = value;
                 }
                 
                 private static void _AccountNumber_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _DateAccountOpened_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<System.DateTime>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _DateAccountOpened_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<System.DateTime>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._DateAccountOpened, _sf);
+                    c(d, ref d._DateAccountOpened, sf);
                 }
                 
                 private static bool _DateAccountOpened_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _DateAccountOpened_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<System.DateTime> _DateAccountOpened_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<System.DateTime> _DateAccountOpened_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.DateAccountOpened;
+                    return d.ImplementationEntity.DateAccountOpened;
                 }
                 
-                private static void _DateAccountOpened_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<System.DateTime> value)
+                private static void _DateAccountOpened_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<System.DateTime> value)
                 {
-                    e.ImplementationEntity.DateAccountOpened = Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass>.ClearDateTimeKind(value);
+                    d.ImplementationEntity.DateAccountOpened = Microsoft.LightSwitch.Details.Framework.Base.BusinessDetails<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass>.ClearDateTimeKind(value);
                 }
                 
                 private static void _DateAccountOpened_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _HomeOwner_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, bool>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _HomeOwner_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, bool>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._HomeOwner, _sf);
+                    c(d, ref d._HomeOwner, sf);
                 }
                 
                 private static bool _HomeOwner_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _HomeOwner_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static bool _HomeOwner_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static bool _HomeOwner_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.HomeOwner;
+                    return d.ImplementationEntity.HomeOwner;
                 }
                 
-                private static void _HomeOwner_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, bool value)
+                private static void _HomeOwner_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, bool value)
                 {
-                    e.ImplementationEntity.HomeOwner = value;
+                    d.ImplementationEntity.HomeOwner = value;
                 }
                 
                 private static void _HomeOwner_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _YearlyIncome_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<decimal>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _YearlyIncome_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<decimal>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._YearlyIncome, _sf);
+                    c(d, ref d._YearlyIncome, sf);
                 }
                 
                 private static bool _YearlyIncome_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _YearlyIncome_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<decimal> _YearlyIncome_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<decimal> _YearlyIncome_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.YearlyIncome;
+                    return d.ImplementationEntity.YearlyIncome;
                 }
                 
-                private static void _YearlyIncome_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<decimal> value)
+                private static void _YearlyIncome_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<decimal> value)
                 {
-                    e.ImplementationEntity.YearlyIncome = value;
+                    d.ImplementationEntity.YearlyIncome = value;
                 }
                 
                 private static void _YearlyIncome_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _NumberOfCars_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _NumberOfCars_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._NumberOfCars, _sf);
+                    c(d, ref d._NumberOfCars, sf);
                 }
                 
                 private static bool _NumberOfCars_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _NumberOfCars_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _NumberOfCars_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _NumberOfCars_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.NumberOfCars;
+                    return d.ImplementationEntity.NumberOfCars;
                 }
                 
-                private static void _NumberOfCars_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _NumberOfCars_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.NumberOfCars = value;
+                    d.ImplementationEntity.NumberOfCars = value;
                 }
                 
                 private static void _NumberOfCars_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _Children_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _Children_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._Children, _sf);
+                    c(d, ref d._Children, sf);
                 }
                 
                 private static bool _Children_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _Children_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _Children_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _Children_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.Children;
+                    return d.ImplementationEntity.Children;
                 }
                 
-                private static void _Children_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _Children_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.Children = value;
+                    d.ImplementationEntity.Children = value;
                 }
                 
                 private static void _Children_OnValueChanged(LightSwitchApplication.Customer e)
                 {
                 }
                 
-                private static void _ChildrenAtHome_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> _c, LightSwitchApplication.Customer.DetailsClass _d, object _sf)
+                private static void _ChildrenAtHome_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Customer.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass, System.Nullable<int>>.Data> c, LightSwitchApplication.Customer.DetailsClass d, object sf)
                 {
-                    _c(_d, ref _d._ChildrenAtHome, _sf);
+                    c(d, ref d._ChildrenAtHome, sf);
                 }
                 
                 private static bool _ChildrenAtHome_ComputeIsReadOnly(LightSwitchApplication.Customer e)
                 {
-                    bool __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _ChildrenAtHome_Validate(LightSwitchApplication.Customer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
                 }
                 
-                private static System.Nullable<int> _ChildrenAtHome_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass e)
+                private static System.Nullable<int> _ChildrenAtHome_GetImplementationValue(LightSwitchApplication.Customer.DetailsClass d)
                 {
-                    return e.ImplementationEntity.ChildrenAtHome;
+                    return d.ImplementationEntity.ChildrenAtHome;
                 }
                 
-                private static void _ChildrenAtHome_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass e, System.Nullable<int> value)
+                private static void _ChildrenAtHome_SetImplementationValue(LightSwitchApplication.Customer.DetailsClass d, System.Nullable<int> value)
                 {
-                    e.ImplementationEntity.ChildrenAtHome = value;
+                    d.ImplementationEntity.ChildrenAtHome = value;
                 }
                 
                 private static void _ChildrenAtHome_OnValueChanged(LightSwitchApplication.Customer e)

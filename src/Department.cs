@@ -173,9 +173,7 @@ namespace LightSwitchApplication
 
       private static bool __Department_AllowSaveWithErrors(Department e)
       {
-        bool _canOverride = false;
-
-        return _canOverride;
+        return false;
       }
 
       #region Commands
@@ -268,9 +266,7 @@ namespace LightSwitchApplication
         private static bool
             _DepartmentID_ComputeIsReadOnly(Department e)
         {
-          bool _isReadOnly = false;
-
-          return _isReadOnly;
+          return false;
         }
 
         private static void
@@ -310,9 +306,7 @@ namespace LightSwitchApplication
         private static bool
             _Description_ComputeIsReadOnly(Department e)
         {
-          bool _isReadOnly = false;
-
-          return _isReadOnly;
+          return false;
         }
 
         private static void

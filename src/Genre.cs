@@ -79,7 +79,7 @@ namespace LightSwitchApplication {
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Genre, Genre.DetailsClass, string>.Data _GenreName;
             
             static DetailsClass() {
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Genre, Genre.DetailsClass, int>.Entry __GenreID = Genre.DetailsClass.PropertySetProperties.GenreID;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Genre, Genre.DetailsClass, int>.Entry initializeEntry = Genre.DetailsClass.PropertySetProperties.GenreID;
             }
 
             private static Genre __Genre_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Genre> es) {
@@ -91,9 +91,7 @@ namespace LightSwitchApplication {
             }
 
             private static bool __Genre_AllowSaveWithErrors(Genre e) {
-                bool __result = default(bool);
-
-                return __result;
+                return false;
             }
             
             public DetailsClass() {
@@ -152,8 +150,7 @@ namespace LightSwitchApplication {
                 }
                 
                 private static bool _GenreID_ComputeIsReadOnly(Genre e) {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
 
                 private static void _GenreID_Validate(Genre e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -178,8 +175,7 @@ namespace LightSwitchApplication {
                 }
                 
                 private static bool _GenreName_ComputeIsReadOnly(Genre e) {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
 
                 private static void _GenreName_Validate(Genre e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {

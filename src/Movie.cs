@@ -225,7 +225,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 Movie.DetailsClass.__MovieEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Movie, Movie.DetailsClass>.Entry(Movie.DetailsClass.__Movie_CreateNew, Movie.DetailsClass.__Movie_Created, Movie.DetailsClass.__Movie_AllowSaveWithErrors);
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Movie, Movie.DetailsClass, global::System.Int32>.Entry p1 = Movie.DetailsClass.PropertySetProperties.MovieID;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Movie, Movie.DetailsClass, global::System.Int32>.Entry initializeEntry = Movie.DetailsClass.PropertySetProperties.MovieID;
             }
             
             private static Movie __Movie_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<Movie> es)
@@ -239,8 +239,7 @@ namespace LightSwitchApplication
             
             private static bool __Movie_AllowSaveWithErrors(Movie e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass() : 
@@ -407,8 +406,7 @@ namespace LightSwitchApplication
                 
                 private static bool _MovieID_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _MovieID_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -436,8 +434,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Title_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _Title_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -465,8 +462,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Length_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _Length_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -494,8 +490,7 @@ namespace LightSwitchApplication
                 
                 private static bool _YearReleased_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _YearReleased_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -523,8 +518,7 @@ namespace LightSwitchApplication
                 
                 private static bool _UserRating_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _UserRating_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -552,8 +546,7 @@ namespace LightSwitchApplication
                 
                 private static bool _MPAA_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _MPAA_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -581,8 +574,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Country_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _Country_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -610,8 +602,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IsColor_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _IsColor_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -639,8 +630,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Language_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _Language_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -668,8 +658,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Image_ComputeIsReadOnly(Movie e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 } 
                 
                 private static void _Image_Validate(Movie e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -155,7 +155,7 @@ namespace LightSwitchApplication
       static DetailsClass()
       {
         MoviePerson.DetailsClass.__MoviePersonEntry = new EntityDetails<MoviePerson, MoviePerson.DetailsClass>.Entry(new Func<EntitySet<MoviePerson>, MoviePerson>(MoviePerson.DetailsClass.__MoviePerson_CreateNew), new Action<MoviePerson>(MoviePerson.DetailsClass.__MoviePerson_Created), new Func<MoviePerson, bool>(MoviePerson.DetailsClass.__MoviePerson_AllowSaveWithErrors));
-        EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, int>.Entry entry = MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID;
+        EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, int>.Entry initializeEntry = MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID;
       }
 
       private static MoviePerson __MoviePerson_CreateNew(EntitySet<MoviePerson> es)
@@ -169,8 +169,7 @@ namespace LightSwitchApplication
 
       private static bool __MoviePerson_AllowSaveWithErrors(MoviePerson e)
       {
-        bool flag = false;
-        return flag;
+        return false;
       }
 
       public DetailsClass()
@@ -284,8 +283,7 @@ namespace LightSwitchApplication
 
         private static bool _MoviePersonID_ComputeIsReadOnly(MoviePerson e)
         {
-          bool flag = false;
-          return flag;
+          return false;
         }
 
         private static void _MoviePersonID_Validate(MoviePerson e, EntityValidationResultsBuilder r)
@@ -313,8 +311,7 @@ namespace LightSwitchApplication
 
         private static bool _FirstName_ComputeIsReadOnly(MoviePerson e)
         {
-          bool flag = false;
-          return flag;
+          return false;
         }
 
         private static void _FirstName_Validate(MoviePerson e, EntityValidationResultsBuilder r)
@@ -342,8 +339,7 @@ namespace LightSwitchApplication
 
         private static bool _LastName_ComputeIsReadOnly(MoviePerson e)
         {
-          bool flag = false;
-          return flag;
+          return false;
         }
 
         private static void _LastName_Validate(MoviePerson e, EntityValidationResultsBuilder r)
@@ -371,8 +367,7 @@ namespace LightSwitchApplication
 
         private static bool _DateOfBirth_ComputeIsReadOnly(MoviePerson e)
         {
-          bool flag = false;
-          return flag;
+          return false;
         }
 
         private static void _DateOfBirth_Validate(MoviePerson e, EntityValidationResultsBuilder r)
@@ -400,8 +395,7 @@ namespace LightSwitchApplication
 
         private static bool _DateOfDeath_ComputeIsReadOnly(MoviePerson e)
         {
-          bool flag = false;
-          return flag;
+          return false;
         }
 
         private static void _DateOfDeath_Validate(MoviePerson e, EntityValidationResultsBuilder r)
@@ -429,8 +423,7 @@ namespace LightSwitchApplication
 
         private static bool _PlaceOfBirth_ComputeIsReadOnly(MoviePerson e)
         {
-          bool flag = false;
-          return flag;
+          return false;
         }
 
         private static void _PlaceOfBirth_Validate(MoviePerson e, EntityValidationResultsBuilder r)

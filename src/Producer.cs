@@ -79,7 +79,7 @@ namespace LightSwitchApplication {
             private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Producer, Producer.DetailsClass, string>.Data _Name;
             
             static DetailsClass() {
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Producer, Producer.DetailsClass, int>.Entry __ProductionID = Producer.DetailsClass.PropertySetProperties.ProductionID;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Producer, Producer.DetailsClass, int>.Entry initializeEntry = Producer.DetailsClass.PropertySetProperties.ProductionID;
             }
 
             private static Producer __Producer_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Producer> es) {
@@ -91,9 +91,7 @@ namespace LightSwitchApplication {
             }
 
             private static bool __Producer_AllowSaveWithErrors(Producer e) {
-                bool __result = default(bool);
-
-                return __result;
+                return false;
             }
             
             public DetailsClass() {
@@ -152,8 +150,7 @@ namespace LightSwitchApplication {
                 }
                 
                 private static bool _ProductionID_ComputeIsReadOnly(Producer e) {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
 
                 private static void _ProductionID_Validate(Producer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -178,8 +175,7 @@ namespace LightSwitchApplication {
                 }
                 
                 private static bool _Name_ComputeIsReadOnly(Producer e) {
-                    bool __result = default(bool);
-                    return __result;
+                    return false;
                 }
 
                 private static void _Name_Validate(Producer e, Microsoft.LightSwitch.EntityValidationResultsBuilder r) {

@@ -168,7 +168,7 @@ namespace LightSwitchApplication
 			static DetailsClass()
 			{
 				DetailsClass.__ProductEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Product, Product.DetailsClass>.Entry(new global::System.Func<global::Microsoft.LightSwitch.Framework.EntitySet<Product>, Product>(DetailsClass.__Product_CreateNew), new global::System.Action<Product>(DetailsClass.__Product_Created), new global::System.Func<Product, bool>(DetailsClass.__Product_AllowSaveWithErrors));
-				global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>.Entry @__ProductID_Entry = global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.ProductID;
+				global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>.Entry initializeEntry = global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.ProductID;
 			}
 			
 			private static Product __Product_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<Product> es)
@@ -182,9 +182,7 @@ namespace LightSwitchApplication
 			
 			private static bool __Product_AllowSaveWithErrors(Product e)
 			{
-				bool result = false;
-				
-				return result;
+				return false;
 			}
 			
 			public DetailsClass()
@@ -293,9 +291,7 @@ namespace LightSwitchApplication
 				
 				private static bool _ProductID_ComputeIsReadOnly(Product e)
 				{
-					bool result = false;
-					
-					return result;
+					return false;
 				}
 				
 				private static void _ProductID_Validate(Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -323,9 +319,7 @@ namespace LightSwitchApplication
 				
 				private static bool _Price_ComputeIsReadOnly(Product e)
 				{
-					bool result = false;
-					
-					return result;
+					return false;
 				}
 				
 				private static void _Price_Validate(Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -353,9 +347,7 @@ namespace LightSwitchApplication
 				
 				private static bool _StorePrice_ComputeIsReadOnly(Product e)
 				{
-					bool result = false;
-					
-					return result;
+					return false;
 				}
 				
 				private static void _StorePrice_Validate(Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -383,9 +375,7 @@ namespace LightSwitchApplication
 				
 				private static bool _InStock_ComputeIsReadOnly(Product e)
 				{
-					bool result = false;
-					
-					return result;
+					return false;
 				}
 				
 				private static void _InStock_Validate(Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -413,9 +403,7 @@ namespace LightSwitchApplication
 				
 				private static bool _OnOrder_ComputeIsReadOnly(Product e)
 				{
-					bool result = false;
-					
-					return result;
+					return false;
 				}
 				
 				private static void _OnOrder_Validate(Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -443,9 +431,7 @@ namespace LightSwitchApplication
 				
 				private static bool _ReOrderLevel_ComputeIsReadOnly(Product e)
 				{
-					bool result = false;
-					
-					return result;
+					return false;
 				}
 				
 				private static void _ReOrderLevel_Validate(Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -473,9 +459,7 @@ namespace LightSwitchApplication
 				
 				private static bool _Discontinued_ComputeIsReadOnly(Product e)
 				{
-					bool result = false;
-					
-					return result;
+					return false;
 				}
 				
 				private static void _Discontinued_Validate(Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -75,7 +75,7 @@ namespace LightSwitchApplication
             private readonly static Microsoft.LightSwitch.Details.Framework.Server.QueryOperationEntry<ReelsDataService, Movie> __Query1Entry;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private readonly static Microsoft.LightSwitch.Details.Framework.Server.QueryEntry<ReelsDataService> ___QueryEntry;
+            private readonly static Microsoft.LightSwitch.Details.Framework.Server.QueryEntry<ReelsDataService> __QueryEntry;
 
             static DetailsClass()
             {
@@ -93,14 +93,12 @@ namespace LightSwitchApplication
                 __StoresEntry = new Microsoft.LightSwitch.Details.Framework.Server.EntitySetEntry<ReelsDataService, LightSwitchApplication.Store>("Stores", null, null, null, __Stores_CanRead, null, null, null, null, null, null, __Stores_Validate, __Stores_Filter);
                 __SaveChangesEntry = new Microsoft.LightSwitch.Details.Framework.Server.OperationEntry<ReelsDataService>("SaveChanges", __SaveChanges_CanExecute, __SaveChanges_Executing, __SaveChanges_Executed, __SaveChanges_Failed);
                 __Query1Entry = new Microsoft.LightSwitch.Details.Framework.Server.QueryOperationEntry<ReelsDataService, Movie>("Query1", __Query1_CanExecute, __Query1_Executing, __Query1_Executed, __Query1_Failed, __Query1_PreprocessQuery);
-                ___QueryEntry = new Microsoft.LightSwitch.Details.Framework.Server.QueryEntry<ReelsDataService>(__Query_Executing, __Query_Executed, __Query_Failed);
+                __QueryEntry = new Microsoft.LightSwitch.Details.Framework.Server.QueryEntry<ReelsDataService>(__Query_Executing, __Query_Executed, __Query_Failed);
             }
 
             private static bool __AccountsCharts_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __AccountsCharts_Validate(ReelsDataService d, AccountsChart e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -109,16 +107,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<AccountsChart, bool>> __AccountsCharts_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<AccountsChart, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __ActorSales_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __ActorSales_Validate(ReelsDataService d, ActorSale e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -127,16 +121,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<ActorSale, bool>> __ActorSales_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<ActorSale, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __CrewTitles_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __CrewTitles_Validate(ReelsDataService d, CrewTitle e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -145,16 +135,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<CrewTitle, bool>> __CrewTitles_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<CrewTitle, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __Customers_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __Customers_Validate(ReelsDataService d, Customer e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -163,16 +149,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<Customer, bool>> __Customers_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<Customer, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __Departments_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __Departments_Validate(ReelsDataService d, Department e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -181,16 +163,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<Department, bool>> __Departments_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<Department, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __Genres_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __Genres_Validate(ReelsDataService d, Genre e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -199,16 +177,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<Genre, bool>> __Genres_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<Genre, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __Movies_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __Movies_Validate(ReelsDataService d, Movie e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -217,16 +191,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<Movie, bool>> __Movies_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<Movie, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __MoviePersons_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __MoviePersons_Validate(ReelsDataService d, MoviePerson e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -235,16 +205,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<MoviePerson, bool>> __MoviePersons_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<MoviePerson, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __Producers_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __Producers_Validate(ReelsDataService d, Producer e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -253,16 +219,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<Producer, bool>> __Producers_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<Producer, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __Products_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __Products_Validate(ReelsDataService d, Product e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -271,16 +233,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<Product, bool>> __Products_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<Product, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __SalesByGenres_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __SalesByGenres_Validate(ReelsDataService d, SalesByGenre e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -289,16 +247,12 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<SalesByGenre, bool>> __SalesByGenres_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<SalesByGenre, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __Stores_CanRead(ReelsDataService d)
             {
-                bool result = true;
-                
-                return result;
+                return true;
             }
 
             private static void __Stores_Validate(ReelsDataService d, Store e, Microsoft.LightSwitch.EntitySetValidationResultsBuilder r)
@@ -307,9 +261,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.Expressions.Expression<System.Func<Store, bool>> __Stores_Filter(ReelsDataService d)
             {
-                System.Linq.Expressions.Expression<System.Func<Store, bool>> result = null;
-                
-                return result;
+                return null;
             }
 
             private static bool __SaveChanges_CanExecute(ReelsDataService d, bool r)
@@ -348,9 +300,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Query1_PreprocessQuery(ReelsDataService d, object[] args)
             {
-                System.Linq.IQueryable<LightSwitchApplication.Movie> result = ((System.Linq.IQueryable<LightSwitchApplication.Movie>)args[1]);
-                
-                return result;
+                return ((System.Linq.IQueryable<LightSwitchApplication.Movie>)args[1]);
             }
 
             private static void __Query_Executing(ReelsDataService d, Microsoft.LightSwitch.QueryExecutingDescriptor queryDescriptor)

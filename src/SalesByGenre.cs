@@ -214,7 +214,7 @@ namespace LightSwitchApplication
 
             static DetailsClass() {
                 __SalesByGenreEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.SalesByGenre, LightSwitchApplication.SalesByGenre.DetailsClass>.Entry(global::LightSwitchApplication.SalesByGenre.DetailsClass.__SalesByGenre_CreateNew, global::LightSwitchApplication.SalesByGenre.DetailsClass.__SalesByGenre_Created, global::LightSwitchApplication.SalesByGenre.DetailsClass.__SalesByGenre_AllowSaveWithErrors);
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.SalesByGenre, LightSwitchApplication.SalesByGenre.DetailsClass, int>.Entry a0 = global::LightSwitchApplication.SalesByGenre.DetailsClass.PropertySetProperties.GenreID;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.SalesByGenre, LightSwitchApplication.SalesByGenre.DetailsClass, int>.Entry initializeEntry = global::LightSwitchApplication.SalesByGenre.DetailsClass.PropertySetProperties.GenreID;
             }
 
             private static SalesByGenre __SalesByGenre_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.SalesByGenre> es)
@@ -226,8 +226,7 @@ namespace LightSwitchApplication
             }
 
             private static bool __SalesByGenre_AllowSaveWithErrors(SalesByGenre e) {
-                bool a = default(bool);
-                return a;
+                return false;
             }
 
             public DetailsClass() {
@@ -348,8 +347,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _GenreID_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _GenreID_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -372,8 +370,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _GenreName_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _GenreName_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -396,8 +393,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _StorePrice_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _StorePrice_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -420,8 +416,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _SaleID_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _SaleID_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -444,8 +439,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _Quantity_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _Quantity_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -468,8 +462,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _SalesID_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _SalesID_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -492,8 +485,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _SaleDate_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _SaleDate_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -516,8 +508,7 @@ namespace LightSwitchApplication
                 }
 
                 private static bool _Profit_ComputeIsReadOnly(SalesByGenre e) {
-                    bool a = default(bool);
-                    return a;
+                    return false;
                 }
 
                 private static void _Profit_Validate(SalesByGenre e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {

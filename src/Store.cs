@@ -409,7 +409,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __StoreEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Store, DetailsClass>.Entry(__Store_CreateNew, __Store_Created, __Store_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Store, DetailsClass, System.Nullable<int>>.Entry _storeID_PropertySetEntry = DetailsClass.PropertySetProperties.StoreID;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Store, DetailsClass, System.Nullable<int>>.Entry initializeEntry = DetailsClass.PropertySetProperties.StoreID;
             }
             
             private static Store __Store_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Store> es)
@@ -423,8 +423,7 @@ namespace LightSwitchApplication
             
             private static bool __Store_AllowSaveWithErrors(Store e)
             {
-                bool canSaveWithErrors = false;
-                return canSaveWithErrors;
+                return false;
             }
             
             public DetailsClass()
@@ -710,8 +709,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StoreID_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _StoreID_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -739,8 +737,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StoreType_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _StoreType_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -768,8 +765,7 @@ namespace LightSwitchApplication
                 
                 private static bool _DistrictID_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _DistrictID_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -797,8 +793,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StoreName_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _StoreName_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -826,8 +821,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StoreNumber_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _StoreNumber_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -855,8 +849,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Address_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Address_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -884,8 +877,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Manager_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Manager_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -913,8 +905,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Phone1_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Phone1_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -942,8 +933,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Phone2_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Phone2_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -971,8 +961,7 @@ namespace LightSwitchApplication
                 
                 private static bool _OpenDate_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _OpenDate_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1000,8 +989,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RemodelDate_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _RemodelDate_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1029,8 +1017,7 @@ namespace LightSwitchApplication
                 
                 private static bool _LeaseSqFt_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _LeaseSqFt_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1058,8 +1045,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StoreSqFt_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _StoreSqFt_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1087,8 +1073,7 @@ namespace LightSwitchApplication
                 
                 private static bool _GrocerySqFt_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _GrocerySqFt_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1116,8 +1101,7 @@ namespace LightSwitchApplication
                 
                 private static bool _FrozenSqFt_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _FrozenSqFt_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1145,8 +1129,7 @@ namespace LightSwitchApplication
                 
                 private static bool _MeatSqFt_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _MeatSqFt_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1174,8 +1157,7 @@ namespace LightSwitchApplication
                 
                 private static bool _VendingMachine_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _VendingMachine_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1203,8 +1185,7 @@ namespace LightSwitchApplication
                 
                 private static bool _KidSection_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _KidSection_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1232,8 +1213,7 @@ namespace LightSwitchApplication
                 
                 private static bool _AdultSection_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _AdultSection_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1261,8 +1241,7 @@ namespace LightSwitchApplication
                 
                 private static bool _IndependentSection_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _IndependentSection_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1290,8 +1269,7 @@ namespace LightSwitchApplication
                 
                 private static bool _GameRoom_ComputeIsReadOnly(Store e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _GameRoom_Validate(Store e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)

@@ -26,9 +26,8 @@ namespace LightSwitchApplication.Implementation
         
         public System.Linq.IQueryable<LightSwitchApplication.Movie> Query1(System.Nullable<int> MovieID)
         {
-            System.Linq.IQueryable<LightSwitchApplication.Movie> result = System.Linq.Queryable.Where(this.GetQuery<LightSwitchApplication.Movie>("Movies"), m => ((MovieID != null) 
+            return System.Linq.Queryable.Where(this.GetQuery<LightSwitchApplication.Movie>("Movies"), m => ((MovieID != null) 
                         && (m.MovieID == MovieID)));
-            return result;
         }
 
         protected override object CreateObject(System.Type type)

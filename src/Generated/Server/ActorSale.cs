@@ -171,7 +171,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __ActorSaleEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<ActorSale, ActorSale.DetailsClass>.Entry(new System.Func<Microsoft.LightSwitch.Framework.EntitySet<ActorSale>, ActorSale>(__ActorSale_CreateNew), new System.Action<ActorSale>(__ActorSale_Created), new System.Func<ActorSale, bool>(__ActorSale_AllowSaveWithErrors));
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<ActorSale, ActorSale.DetailsClass, int>.Entry a = ActorSale.DetailsClass.PropertySetProperties.MoviePersonID;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<ActorSale, ActorSale.DetailsClass, int>.Entry initializeEntry = ActorSale.DetailsClass.PropertySetProperties.MoviePersonID;
             }
             
             private static ActorSale __ActorSale_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<ActorSale> es)
@@ -185,8 +185,7 @@ namespace LightSwitchApplication
             
             private static bool __ActorSale_AllowSaveWithErrors(ActorSale e)
             {
-                bool a = false;
-                return a;
+                return false;
             }
             
             public DetailsClass()
@@ -297,8 +296,7 @@ namespace LightSwitchApplication
                 
                 static bool _MoviePersonID_ComputeIsReadOnly(ActorSale e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
                 
                 static void _MoviePersonID_Validate(ActorSale e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -326,8 +324,7 @@ namespace LightSwitchApplication
                 
                 static bool _FirstName_ComputeIsReadOnly(ActorSale e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
                 
                 static void _FirstName_Validate(ActorSale e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -355,8 +352,7 @@ namespace LightSwitchApplication
                 
                 static bool _LastName_ComputeIsReadOnly(ActorSale e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
                 
                 static void _LastName_Validate(ActorSale e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -384,8 +380,7 @@ namespace LightSwitchApplication
                 
                 static bool _CrewTitleID_ComputeIsReadOnly(ActorSale e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
                 
                 static void _CrewTitleID_Validate(ActorSale e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -413,8 +408,7 @@ namespace LightSwitchApplication
                 
                 static bool _Title_ComputeIsReadOnly(ActorSale e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
                 
                 static void _Title_Validate(ActorSale e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -442,8 +436,7 @@ namespace LightSwitchApplication
                 
                 static bool _YearReleased_ComputeIsReadOnly(ActorSale e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
                 
                 static void _YearReleased_Validate(ActorSale e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -471,8 +464,7 @@ namespace LightSwitchApplication
                 
                 static bool _Expr1006_ComputeIsReadOnly(ActorSale e)
                 {
-                    bool a = false;
-                    return a;
+                    return false;
                 }
                 
                 static void _Expr1006_Validate(ActorSale e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
