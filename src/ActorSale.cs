@@ -8,7 +8,6 @@ using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Framework;
-using LightSwitchApplication;
 using System.Data;
 using System.Linq.Expressions;
 
@@ -789,10 +788,7 @@ namespace LightSwitchApplication
 	
 namespace LightSwitchApplication.Implementation
 {
-    using System;
     using System.Data.Objects.DataClasses;
-    using System.Data;
-    using System.Linq.Expressions;
 
     using System.Runtime.Serialization;
 

@@ -8,7 +8,7 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
         public Customer() :
-                this(((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Customer>)(null)))
+                this(null)
         {
         }
         
@@ -36,7 +36,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.Customer>)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Customer>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.Customer>>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Customer, LightSwitchApplication.Customer.DetailsClass>)(this.Details)).EntitySet)).Details)).DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

@@ -71,7 +71,7 @@ namespace LightSwitchApplication
     {
       get
       {
-        return (DataWorkspace)((EntityDetails<Department, Department.DetailsClass>)Details).EntitySet.Details.DataService.Details.DataWorkspace;
+        return (DataWorkspace)Details.EntitySet.Details.DataService.Details.DataWorkspace;
       }
     }
 
@@ -277,7 +277,7 @@ namespace LightSwitchApplication
         private static int
             _DepartmentID_GetImplementationValue(DetailsClass d)
         {
-          return (int)d.ImplementationEntity.DepartmentID;
+          return d.ImplementationEntity.DepartmentID;
         }
 
         private static void
@@ -317,7 +317,7 @@ namespace LightSwitchApplication
         private static string
             _Description_GetImplementationValue(DetailsClass d)
         {
-          return (string)d.ImplementationEntity.Description;
+          return d.ImplementationEntity.Description;
         }
 
         private static void

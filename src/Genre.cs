@@ -38,7 +38,7 @@ namespace LightSwitchApplication {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
         private LightSwitchApplication.DataWorkspace DataWorkspace {
             get {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Genre>)(((Microsoft.LightSwitch.Framework.EntitySet<Genre>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Genre, Genre.DetailsClass>)(this.Details)).EntitySet)).Details)).DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
 

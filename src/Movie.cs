@@ -280,7 +280,7 @@ namespace LightSwitchApplication
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             private global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Movie, Movie.DetailsClass, byte[]>.Data _Image;
 
-            public global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Movie, Movie.DetailsClass> Commands
+            public new global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Movie, Movie.DetailsClass> Commands
             {
                 get
                 {
@@ -288,7 +288,7 @@ namespace LightSwitchApplication
                 }
             }
 
-            public global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Movie, Movie.DetailsClass> Methods
+            public new global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Movie, Movie.DetailsClass> Methods
             {
                 get
                 {
@@ -296,7 +296,7 @@ namespace LightSwitchApplication
                 }
             }
 
-            public Movie.DetailsClass.PropertySet Properties
+            public new Movie.DetailsClass.PropertySet Properties
             {
                 get
                 {

@@ -16,7 +16,7 @@ namespace LightSwitchApplication
     [DebuggerNonUserCode]
     [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
     public MoviePerson()
-      : this((EntitySet<MoviePerson>) null)
+      : this(null)
     {
     }
 
@@ -25,7 +25,7 @@ namespace LightSwitchApplication
     public MoviePerson(EntitySet<MoviePerson> entitySet)
       : base(entitySet)
     {
-      EntityDetails<MoviePerson, MoviePerson.DetailsClass>.Initialize((MoviePerson) this);
+      EntityDetails<MoviePerson, MoviePerson.DetailsClass>.Initialize(this);
     }
 
     [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
@@ -34,7 +34,7 @@ namespace LightSwitchApplication
     {
       get
       {
-        return (IApplication<DataWorkspace>) global::LightSwitchApplication.Application.Current;
+        return global::LightSwitchApplication.Application.Current;
       }
     }
 
@@ -44,7 +44,7 @@ namespace LightSwitchApplication
     {
       get
       {
-        return (DataWorkspace) ((ObjectWithDetails<EntitySet<MoviePerson>, EntitySetDetails<MoviePerson>>) ((EntityDetails<MoviePerson, MoviePerson.DetailsClass>) this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+        return (DataWorkspace) this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
       }
     }
 
@@ -54,11 +54,11 @@ namespace LightSwitchApplication
     {
       get
       {
-        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<int>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID);
+        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<int>(this, MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID);
       }
       set
       {
-        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<int>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID, value);
+        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<int>(this, MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID, value);
       }
     }
 
@@ -68,11 +68,11 @@ namespace LightSwitchApplication
     {
       get
       {
-        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.FirstName);
+        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.FirstName);
       }
       set
       {
-        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.FirstName, value);
+        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.FirstName, value);
       }
     }
 
@@ -82,11 +82,11 @@ namespace LightSwitchApplication
     {
       get
       {
-        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.LastName);
+        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.LastName);
       }
       set
       {
-        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.LastName, value);
+        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.LastName, value);
       }
     }
 
@@ -96,11 +96,11 @@ namespace LightSwitchApplication
     {
       get
       {
-        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<DateTime?>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.DateOfBirth);
+        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<DateTime?>(this, MoviePerson.DetailsClass.PropertySetProperties.DateOfBirth);
       }
       set
       {
-        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<DateTime?>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.DateOfBirth, value);
+        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<DateTime?>(this, MoviePerson.DetailsClass.PropertySetProperties.DateOfBirth, value);
       }
     }
 
@@ -110,11 +110,11 @@ namespace LightSwitchApplication
     {
       get
       {
-        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.DateOfDeath);
+        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.DateOfDeath);
       }
       set
       {
-        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.DateOfDeath, value);
+        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.DateOfDeath, value);
       }
     }
 
@@ -124,11 +124,11 @@ namespace LightSwitchApplication
     {
       get
       {
-        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.PlaceOfBirth);
+        return EntityDetails<MoviePerson, MoviePerson.DetailsClass>.GetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.PlaceOfBirth);
       }
       set
       {
-        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>((MoviePerson) this, MoviePerson.DetailsClass.PropertySetProperties.PlaceOfBirth, value);
+        EntityDetails<MoviePerson, MoviePerson.DetailsClass>.SetValue<string>(this, MoviePerson.DetailsClass.PropertySetProperties.PlaceOfBirth, value);
       }
     }
 
@@ -213,7 +213,7 @@ namespace LightSwitchApplication
         {
           get
           {
-            return this.GetItem((DetailsSetEntry<MoviePerson, MoviePerson.DetailsClass>) MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, int>;
+            return this.GetItem(MoviePerson.DetailsClass.PropertySetProperties.MoviePersonID) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, int>;
           }
         }
 
@@ -221,7 +221,7 @@ namespace LightSwitchApplication
         {
           get
           {
-            return this.GetItem((DetailsSetEntry<MoviePerson, MoviePerson.DetailsClass>) MoviePerson.DetailsClass.PropertySetProperties.FirstName) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
+            return this.GetItem(MoviePerson.DetailsClass.PropertySetProperties.FirstName) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
           }
         }
 
@@ -229,7 +229,7 @@ namespace LightSwitchApplication
         {
           get
           {
-            return this.GetItem((DetailsSetEntry<MoviePerson, MoviePerson.DetailsClass>) MoviePerson.DetailsClass.PropertySetProperties.LastName) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
+            return this.GetItem(MoviePerson.DetailsClass.PropertySetProperties.LastName) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
           }
         }
 
@@ -237,7 +237,7 @@ namespace LightSwitchApplication
         {
           get
           {
-            return this.GetItem((DetailsSetEntry<MoviePerson, MoviePerson.DetailsClass>) MoviePerson.DetailsClass.PropertySetProperties.DateOfBirth) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, DateTime?>;
+            return this.GetItem(MoviePerson.DetailsClass.PropertySetProperties.DateOfBirth) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, DateTime?>;
           }
         }
 
@@ -245,7 +245,7 @@ namespace LightSwitchApplication
         {
           get
           {
-            return this.GetItem((DetailsSetEntry<MoviePerson, MoviePerson.DetailsClass>) MoviePerson.DetailsClass.PropertySetProperties.DateOfDeath) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
+            return this.GetItem(MoviePerson.DetailsClass.PropertySetProperties.DateOfDeath) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
           }
         }
 
@@ -253,7 +253,7 @@ namespace LightSwitchApplication
         {
           get
           {
-            return this.GetItem((DetailsSetEntry<MoviePerson, MoviePerson.DetailsClass>) MoviePerson.DetailsClass.PropertySetProperties.PlaceOfBirth) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
+            return this.GetItem(MoviePerson.DetailsClass.PropertySetProperties.PlaceOfBirth) as EntityStorageProperty<MoviePerson, MoviePerson.DetailsClass, string>;
           }
         }
       }

@@ -38,7 +38,7 @@ namespace LightSwitchApplication {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
         private LightSwitchApplication.DataWorkspace DataWorkspace {
             get {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Producer>)(((Microsoft.LightSwitch.Framework.EntitySet<Producer>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Producer, Producer.DetailsClass>)(this.Details)).EntitySet)).Details)).DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
 

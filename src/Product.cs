@@ -34,7 +34,7 @@ namespace LightSwitchApplication
 		{
 			get
 			{
-				return (global::LightSwitchApplication.DataWorkspace)((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Product>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Product>>)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Product, Product.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+				return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
 			}
 		}
 		
@@ -222,59 +222,59 @@ namespace LightSwitchApplication
 				{
 				}
 				
-				public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> ProductID
+				public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> ProductID
 				{
 					get
 					{
-						return this.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Product, Product.DetailsClass>) global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.ProductID) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
+						return this.GetItem(global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.ProductID) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
 					}
 				}
 				
-				public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>> Price
+				public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>> Price
 				{
 					get
 					{
-						return this.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Product, Product.DetailsClass>) global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.Price) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>>;
+						return this.GetItem(global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.Price) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>>;
 					}
 				}
 				
-				public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>> StorePrice
+				public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>> StorePrice
 				{
 					get
 					{
-						return this.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Product, Product.DetailsClass>) global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.StorePrice) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>>;
+						return this.GetItem(global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.StorePrice) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<decimal>>;
 					}
 				}
 				
-				public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> InStock
+				public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> InStock
 				{
 					get
 					{
-						return this.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Product, Product.DetailsClass>) global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.InStock) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
+						return this.GetItem(global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.InStock) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
 					}
 				}
 				
-				public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> OnOrder
+				public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> OnOrder
 				{
 					get
 					{
-						return this.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Product, Product.DetailsClass>) global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.OnOrder) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
+						return this.GetItem(global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.OnOrder) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
 					}
 				}
 				
-				public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> ReOrderLevel
+				public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>> ReOrderLevel
 				{
 					get
 					{
-						return this.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Product, Product.DetailsClass>) global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.ReOrderLevel) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
+						return this.GetItem(global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.ReOrderLevel) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, global::System.Nullable<int>>;
 					}
 				}
 				
-				public new global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, bool> Discontinued
+				public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, bool> Discontinued
 				{
 					get
 					{
-						return this.GetItem((global::Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Product, Product.DetailsClass>) global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.Discontinued) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, bool>;
+						return this.GetItem(global::LightSwitchApplication.Product.DetailsClass.PropertySetProperties.Discontinued) as global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, bool>;
 					}
 				}
 			}

@@ -14,7 +14,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.Application)LightSwitchApplication.Application.Current);
+                return LightSwitchApplication.Application.Current;
             }
         }
         
@@ -24,7 +24,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)((Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<ReelsData, ReelsData.DetailsClass>)(base.Details)).DataWorkspace);
+                return ((LightSwitchApplication.DataWorkspace)(base.Details.DataWorkspace));
             }
         }
 

@@ -36,7 +36,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.SalesByGenre>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.SalesByGenre>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<SalesByGenre, SalesByGenre.DetailsClass>)(base.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((global::LightSwitchApplication.DataWorkspace)(base.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

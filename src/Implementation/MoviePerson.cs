@@ -26,9 +26,9 @@ namespace LightSwitchApplication.Implementation
         /// </param>
         public static global::LightSwitchApplication.Implementation.MoviePerson CreateMoviePerson(int moviePersonID)
         {
-            var entity = new global::LightSwitchApplication.Implementation.MoviePerson();
-            entity.MoviePersonID = moviePersonID;
-            return entity;
+            var moviePerson = new global::LightSwitchApplication.Implementation.MoviePerson();
+            moviePerson.MoviePersonID = moviePersonID;
+            return moviePerson;
         }
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -117,7 +117,7 @@ namespace LightSwitchApplication.Implementation
                 this.ReportPropertyChanged("DateOfDeath");
             }
         }
-        private String _DateOfDeath;
+        private string _DateOfDeath;
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]

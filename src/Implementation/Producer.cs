@@ -26,9 +26,9 @@ namespace LightSwitchApplication.Implementation
         /// </param>
         public static global::LightSwitchApplication.Implementation.Producer CreateProducer(int productionID)
         {
-            var entity = new global::LightSwitchApplication.Implementation.Producer();
-            entity.ProductionID = productionID;
-            return entity;
+            var producer = new global::LightSwitchApplication.Implementation.Producer();
+            producer.ProductionID = productionID;
+            return producer;
         }
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Objects.DataClasses;
 using System.Diagnostics;
 using System.Runtime.Serialization;

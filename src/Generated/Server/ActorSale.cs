@@ -36,7 +36,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((DataWorkspace)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<ActorSale>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<ActorSale>>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<ActorSale, ActorSale.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         
@@ -219,7 +219,7 @@ namespace LightSwitchApplication
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
-            public sealed new class PropertySet : Microsoft.LightSwitch.Details.Framework.Base.EntityPropertySet<ActorSale, ActorSale.DetailsClass>
+            public sealed class PropertySet : Microsoft.LightSwitch.Details.Framework.Base.EntityPropertySet<ActorSale, ActorSale.DetailsClass>
             {
                 
                 public PropertySet()
